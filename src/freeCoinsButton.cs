@@ -4,7 +4,8 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 /// <summary>
-/// Both handlers raise the same flag, which sets UnityAds.liberarMoeda after 0.2 s.
+/// Both handlers raise the same flag, which sets adMob.liberarADRewardSHOW after 0.2 s: adMob then
+/// shows the rewarded ad that gives coins.
 /// </summary>
 public class freeCoinsButton : MonoBehaviour
 {
@@ -34,7 +35,7 @@ public class freeCoinsButton : MonoBehaviour
 
             if (contador >= 0.200f)
             {
-                UnityAds.liberarMoeda = true;
+                adMob.liberarADRewardSHOW = true;
                 contador = 0;
                 liberarContador = false;
             }

@@ -50,7 +50,7 @@ public class panelWrongQuestion : MonoBehaviour
         if(level1Control.numeroDeErros >= 3)
         {
             level1Control.numeroDeErros = 0;
-            UnityAds.liberarIntersticial = true;
+            adMob.liberarIntersticial = true;
         }
         liberarContador = true;
 
