@@ -1,19 +1,14 @@
 using UnityEngine;
 using Xunit;
 
-// The scripts share static state: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
-public class IntroTests
+public class IntroTests : Jogo
 {
     [Fact]
     public void IntroLoadsMenuAfterFourSeconds()
     {
-        FrameLoop.sceneBuilder = nome => { if (nome == "intro") new GameObject("introScript").AddComponent<introScript>(); };
-        FrameLoop.LoadScene("intro");
-        FrameLoop.Run(3.9f);
+        Comando("wait 3.9");
         Assert.Equal("intro", FrameLoop.sceneName);
-        FrameLoop.Run(0.2f);
+        Comando("wait 0.2");
         Assert.Equal("menu", FrameLoop.sceneName);
     }
 }
