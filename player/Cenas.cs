@@ -15,7 +15,7 @@ public static class Cenas
     static readonly Dictionary<string, Type[]> componentes = new Dictionary<string, Type[]>
     {
         { "intro", new[] { typeof(introScript) } },
-        { "menu", new[] { typeof(ButLinguagens), typeof(butMoreGames), typeof(butSocialMedias), typeof(DataSave),
+        { "menu", new[] { typeof(ButLinguagens), typeof(butMoreGames), typeof(butSocialMedias), typeof(butMenu), typeof(DataSave),
             typeof(GameModeControlllerNEW) } },
         { "level1", new[] { typeof(gabarito), typeof(traducaoLevel1), typeof(tradutorGameplay), typeof(level1Control),
             typeof(DataSave), typeof(adMob), typeof(but_Options), typeof(panelOptions), typeof(but_Shop), typeof(but_Tips),

@@ -47,6 +47,8 @@ public class DataSave : MonoBehaviour
         // Missing keys read as 0, so a first run starts at level 0. Save never writes
         // "levelAtual", so this key only changes elsewhere.
         GameModeControlllerNEW.levelAtual = PlayerPrefs.GetInt("levelAtual");
+        // The level scene's gabarito serves this request on its first Update.
+        gabarito.liberarGabarito = true;
         SceneManager.LoadScene("level1");
     }
     public void Load()
@@ -84,6 +86,20 @@ public class DataSave : MonoBehaviour
         level1Control.letter11INT = PlayerPrefs.GetInt("letter11");
 
         level1Control.letter12INT = PlayerPrefs.GetInt("letter12");
+
+        // As for the tips, only 1 means drawn, so the next Save writes each letter back as it was.
+        level1Control.sorteado1 = level1Control.letter1INT == 1;
+        level1Control.sorteado2 = level1Control.letter2INT == 1;
+        level1Control.sorteado3 = level1Control.letter3INT == 1;
+        level1Control.sorteado4 = level1Control.letter4INT == 1;
+        level1Control.sorteado5 = level1Control.letter5INT == 1;
+        level1Control.sorteado6 = level1Control.letter6INT == 1;
+        level1Control.sorteado7 = level1Control.letter7INT == 1;
+        level1Control.sorteado8 = level1Control.letter8INT == 1;
+        level1Control.sorteado9 = level1Control.letter9INT == 1;
+        level1Control.sorteado10 = level1Control.letter10INT == 1;
+        level1Control.sorteado11 = level1Control.letter11INT == 1;
+        level1Control.sorteado12 = level1Control.letter12INT == 1;
 
 
         // Only the stored value 1 counts as shown; 0, a missing key or any other number leaves the
