@@ -168,8 +168,8 @@ public class traducaoLevel1 : MonoBehaviour
             quitGameButtonText.text = "Sair do Jogo";
         }
 
-        // In this file index 2 fills Russian.
-        if (GameModeControlllerNEW.linguagemINT == 2)
+        // Index 3 fills Russian, as in the menu.
+        if (GameModeControlllerNEW.linguagemINT == 3)
         {
             tip1Texto.text = "Tip 1: Этот вид спорта очень известен в Северной Америке";
             tip2Texto.text = "Tip 2: если вы заметите бабушку, вы увидите ее страсть к спорту!";
@@ -211,9 +211,9 @@ public class traducaoLevel1 : MonoBehaviour
             quitGameButtonText.text = "покинуть игру";
         }
 
-        // In this file index 3 fills Hindi. Devanagari only renders if the Text components use a
-        // font that contains those glyphs.
-        if (GameModeControlllerNEW.linguagemINT == 3)
+        // Index 4 fills Hindi. Devanagari only renders if the Text components use a font that
+        // contains those glyphs.
+        if (GameModeControlllerNEW.linguagemINT == 4)
         {
             tip1Texto.text = "युक्ति 1: यह गेम उत्तरी अमेरिका में बहुत प्रसिद्ध है";
             tip2Texto.text = "युक्ति 2: यदि आप दादी को नोटिस करते हैं, तो आप खेल के लिए उसका जुनून देखेंगे!";
@@ -254,8 +254,8 @@ public class traducaoLevel1 : MonoBehaviour
             moreGamesButtonText.text = "अन्य खेल";
             quitGameButtonText.text = "खेल छोड़ो";
         }
-        // Index 4 fills Spanish.
-        if (GameModeControlllerNEW.linguagemINT == 4)
+        // Index 2 fills Spanish, as in the menu.
+        if (GameModeControlllerNEW.linguagemINT == 2)
         {
             tip1Texto.text = "Sugerencia 1: Este deporte es muy famoso en América del Norte!";
             tip2Texto.text = "Sugerencia 2: Si usted mira a Granny, verá su pasión por el deporte!";

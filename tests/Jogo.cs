@@ -49,6 +49,16 @@ public abstract class Jogo : IDisposable
         return texto;
     }
 
+    /// <summary>From the menu: chooses the language by its number and starts a new game.</summary>
+    protected static void NovoJogo(int linguagem)
+    {
+        for (int clique = 0; clique < linguagem; clique++)
+        {
+            Comando("click ButLinguagens.clicouEmLanguage");
+        }
+        Comando("click butMenu.clicouEmNewGame", "wait 0.1");
+    }
+
     protected static T Componente<T>()
     {
         return FrameLoop.objects.Select(objeto => objeto.GetComponent<T>()).First(componente => componente != null);
