@@ -34,6 +34,21 @@ public class adMob : MonoBehaviour
 
     }
 
+    /// <summary>
+    /// RewardBasedVideoAd.Instance lives for the whole run, so the handlers go with this component
+    /// when its scene is dropped; a later visit would otherwise pay each reward once more.
+    /// </summary>
+    void OnDestroy()
+    {
+        rewardBasedVideoAd.OnAdClosed -= HandleOnAdClosed;
+        rewardBasedVideoAd.OnAdFailedToLoad -= HandleOnAdFailedToLoad;
+        rewardBasedVideoAd.OnAdLeavingApplication -= HandleOnAdLeavingApplication;
+        rewardBasedVideoAd.OnAdLoaded -= HandleOnAdLoaded;
+        rewardBasedVideoAd.OnAdOpening -= HandleOnAdOpening;
+        rewardBasedVideoAd.OnAdRewarded -= HandleOnAdRewarded;
+        rewardBasedVideoAd.OnAdStarted -= HandleOnAdStarted;
+    }
+
     public void RequestBanner()
     {
         #if UNITY_ANDROID

@@ -9,8 +9,8 @@ namespace UnityEngine
 {
     /// <summary>
     /// Holds the loaded scene's objects and runs its frames. Each new MonoBehaviour gets Start once
-    /// before its first Update, then Update every frame, and OnDestroy when its scene is dropped:
-    /// the scripts' own methods, found by reflection as Unity does.
+    /// before its first Update, then Update every frame, and once started, OnDestroy when its scene
+    /// is dropped: the scripts' own methods, found by reflection as Unity does.
     /// </summary>
     public static class FrameLoop
     {
@@ -26,7 +26,7 @@ namespace UnityEngine
 
         public static void LoadScene(string name)
         {
-            foreach (MonoBehaviour script in Scripts())
+            foreach (MonoBehaviour script in Scripts().Where(started.Contains))
             {
                 Call(script, "OnDestroy");
             }

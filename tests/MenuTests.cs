@@ -1,5 +1,6 @@
+using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class MenuTests : Jogo
@@ -7,6 +8,44 @@ public class MenuTests : Jogo
     public MenuTests()
     {
         Comando("wait 4.1");
+    }
+
+    [Fact]
+    public void LanguageCyclesAndRelabelsTheMenuOnTheNextFrame()
+    {
+        ButLinguagens menu = Componente<ButLinguagens>();
+        GameObject[] bandeiras = { menu.UsaBand, menu.BrBand, menu.EspBand, menu.RussiaBand };
+        var linguagens = new[] { (1, "NOVO JOGO", "Você não tem \n jogos salvos ainda"), (2, "NUEVO JUEGO", "Aún no tienes \n juegos guardados!"),
+            (3, "Новая игра", "Вы еще не \n сохраняли игры!"), (0, "NEW GAME", "You do not have \n saved games yet!") };
+        foreach (var (linguagem, novoJogo, semJogos) in linguagens)
+        {
+            Comando("click ButLinguagens.clicouEmLanguage");
+            Assert.Equal(linguagem, GameModeControlllerNEW.linguagemINT);
+            Assert.NotEqual(novoJogo, menu.textoPlay.text);
+            Comando("wait 0.02");
+            Assert.Equal(novoJogo, menu.textoPlay.text);
+            Assert.Equal(semJogos, menu.msgNoSavedGames.text);
+            Assert.Equal(new[] { bandeiras[linguagem] }, bandeiras.Where(bandeira => bandeira.activeSelf));
+        }
+    }
+
+    [Fact]
+    public void MoreGamesOpensTheStorePage()
+    {
+        Comando("click butMoreGames.clicouEmMoreGames");
+        Assert.Contains("open page https://play.google.com/store/apps/dev?id=DEVELOPER_ID", Saida());
+    }
+
+    [Fact]
+    public void SocialLinksOpenOnceHalfASecondAfterTheClick()
+    {
+        Comando("click butSocialMedias.clicouEmYoutube", "click butSocialMedias.clicouEmInstagram", "click butSocialMedias.clicouEmTwitter",
+            "click butSocialMedias.clicouEmFacebook", "wait 0.2", "click butSocialMedias.clicouEmYoutube", "wait 0.2");
+        Assert.DoesNotContain("open page", Saida());
+        Comando("wait 0.2");
+        string[] paginas = Regex.Matches(Saida(), "open page .*").Select(pagina => pagina.Value.Trim()).ToArray();
+        Assert.Equal(new[] { "open page https://www.youtube.com/channel/CHANNEL_ID?view_as=subscriber", "open page https://www.instagram.com/examplegames/",
+            "open page https://twitter.com/examplegames", "open page https://www.facebook.com/examplegames/" }, paginas);
     }
 
     [Fact]
