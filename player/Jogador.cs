@@ -60,7 +60,7 @@ public static class Jogador
     static void Clicar(string alvo)
     {
         string[] nomes = alvo.Split('.');
-        MonoBehaviour componente = Componentes().FirstOrDefault(c => c.GetType().Name == nomes[0]);
+        MonoBehaviour componente = FrameLoop.Scripts().FirstOrDefault(c => c.GetType().Name == nomes[0]);
         MethodInfo metodo = nomes.Length == 2 ? componente?.GetType().GetMethod(nomes[1], Type.EmptyTypes) : null;
         if (componente == null)
         {
@@ -81,7 +81,7 @@ public static class Jogador
         Console.WriteLine("scene " + FrameLoop.sceneName);
         var vistos = new HashSet<string>();
         var acima = new List<string>();
-        foreach (MonoBehaviour componente in Componentes())
+        foreach (MonoBehaviour componente in FrameLoop.Scripts())
         {
             foreach (FieldInfo campo in componente.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
@@ -102,10 +102,5 @@ public static class Jogador
             }
         }
         Console.WriteLine("up: " + string.Join(", ", acima));
-    }
-
-    static IEnumerable<MonoBehaviour> Componentes()
-    {
-        return FrameLoop.objects.SelectMany(objeto => objeto.GetComponents<MonoBehaviour>());
     }
 }

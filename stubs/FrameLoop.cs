@@ -65,7 +65,8 @@ namespace UnityEngine
             }
         }
 
-        static List<MonoBehaviour> Scripts()
+        /// <summary>The loaded scene's scripts.</summary>
+        public static List<MonoBehaviour> Scripts()
         {
             return objects.SelectMany(gameObject => gameObject.GetComponents<MonoBehaviour>()).ToList();
         }
