@@ -8,7 +8,7 @@ using UnityEngine.UI;
 /// The scenes that the game's code names, built in code as Unity would load them: one GameObject
 /// per component with an AudioSource beside it, and a blank object for each public Text, Image,
 /// GameObject and AudioClip field. Fields that name one thing on the screen share one object.
-/// Panels (the Image fields) start hidden.
+/// Panels (the Image fields) start hidden. A few other fields start with the value the scene holds.
 /// </summary>
 public static class Cenas
 {
@@ -45,10 +45,18 @@ public static class Cenas
         { "but_GotCoins.textoCoins", "adMob.moedasText" },
     };
 
+    /// <summary>
+    /// The values that the scenes hold in fields that are not things on the screen.
+    /// </summary>
+    static readonly Dictionary<string, object> valores = new Dictionary<string, object>
+    {
+        { "ButLinguagens.atualizarLingMenu", true },
+    };
+
     public static void Construir(string nome)
     {
         Console.WriteLine("scene " + nome);
-        var objetos = new Dictionary<string, UnityEngine.Object>();
+        var objetos = new Dictionary<string, object>(valores);
         foreach (Type tipo in componentes[nome])
         {
             var objeto = new GameObject(tipo.Name);
@@ -57,7 +65,7 @@ public static class Cenas
             foreach (FieldInfo campo in tipo.GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
                 string coisa = Coisa(componente, campo);
-                if (!objetos.TryGetValue(coisa, out UnityEngine.Object valor))
+                if (!objetos.TryGetValue(coisa, out object valor))
                 {
                     valor = objetos[coisa] = EmBranco(campo.FieldType, coisa);
                 }

@@ -49,14 +49,22 @@ public abstract class Jogo : IDisposable
         return texto;
     }
 
-    /// <summary>From the menu: chooses the language by its number and starts a new game.</summary>
+    /// <summary>
+    /// From the menu: chooses the language by its number and starts a new game, answering Yes
+    /// when a game is saved.
+    /// </summary>
     protected static void NovoJogo(int linguagem)
     {
         for (int clique = 0; clique < linguagem; clique++)
         {
             Comando("click ButLinguagens.clicouEmLanguage");
         }
-        Comando("click butMenu.clicouEmNewGame", "wait 0.1");
+        Comando("click butMenu.clicouEmNewGame");
+        if (Componente<butMenu>().panelNewGame.gameObject.activeSelf)
+        {
+            Comando("click butMenu.clicouEmYes");
+        }
+        Comando("wait 0.1");
     }
 
     protected static T Componente<T>()

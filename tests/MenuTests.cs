@@ -15,6 +15,8 @@ public class MenuTests : Jogo
     {
         ButLinguagens menu = Componente<ButLinguagens>();
         GameObject[] bandeiras = { menu.UsaBand, menu.BrBand, menu.EspBand, menu.RussiaBand };
+        Assert.Equal("NEW GAME", menu.textoPlay.text);
+        Assert.Equal(new[] { menu.UsaBand }, bandeiras.Where(bandeira => bandeira.activeSelf));
         var linguagens = new[] { (1, "NOVO JOGO", "Você não tem \n jogos salvos ainda"), (2, "NUEVO JUEGO", "Aún no tienes \n juegos guardados!"),
             (3, "Новая игра", "Вы еще не \n сохраняли игры!"), (0, "NEW GAME", "You do not have \n saved games yet!") };
         foreach (var (linguagem, novoJogo, semJogos) in linguagens)
@@ -49,16 +51,37 @@ public class MenuTests : Jogo
     }
 
     [Fact]
-    public void NewGameStartsOverAtLevelOneOfTheChosenLanguage()
+    public void NewGameAsksBeforeItDropsASavedGame()
     {
         PlayerPrefs.SetInt("levelAtual", 7);
         PlayerPrefs.SetInt("Coins", 50);
+        butMenu menu = Componente<butMenu>();
         Comando("click butMenu.clicouEmNewGame", "wait 0.1");
+        Assert.Equal("menu", FrameLoop.sceneName);
+        Assert.True(menu.panelNewGame.gameObject.activeSelf);
+
+        Comando("click butMenu.clicouEmNo", "wait 0.1");
+        Assert.False(menu.panelNewGame.gameObject.activeSelf);
+        Assert.Equal(7, PlayerPrefs.GetInt("levelAtual"));
+        Assert.Equal(50, PlayerPrefs.GetInt("Coins"));
+
+        Comando("click butMenu.clicouEmNewGame", "click butMenu.clicouEmYes", "wait 0.1");
         Assert.Equal("level1", FrameLoop.sceneName);
         Assert.Equal("LEVEL 01", Componente<gabarito>().textoLevelAtual.text);
         Assert.Equal("What is Granny's Favorite Sport?", Componente<gabarito>().textoQuestaoAtual.text);
         Assert.Equal(0, GameModeControlllerNEW.coinAtual);
         Assert.Equal(1, PlayerPrefs.GetInt("levelAtual"));
+    }
+
+    [Fact]
+    public void ContinueWithNothingSavedSaysSoAndOkDropsIt()
+    {
+        butMenu menu = Componente<butMenu>();
+        Comando("click butMenu.clicouEmContinue", "wait 0.1");
+        Assert.Equal("menu", FrameLoop.sceneName);
+        Assert.True(menu.panelNoSavedGames.gameObject.activeSelf);
+        Comando("click butMenu.clicouEmOK");
+        Assert.False(menu.panelNoSavedGames.gameObject.activeSelf);
     }
 
     [Fact]
