@@ -30,10 +30,20 @@ public class ButLinguagens : MonoBehaviour {
     private AudioSource sourceButton;
     public AudioClip somButton;
 
+    /// <summary>
+    /// Set at the menu's first Start in a run. The language goes back to the first one only then,
+    /// so a language chosen before playing is still in force when the player returns to the menu.
+    /// </summary>
+    public static bool menuJaAberto;
+
     // Use this for initialization
     void Start()
     {
-        GameModeControlllerNEW.linguagemINT = 0;
+        if (!menuJaAberto)
+        {
+            GameModeControlllerNEW.linguagemINT = 0;
+            menuJaAberto = true;
+        }
         // The component needs an AudioSource on the same GameObject. Without one, clicouEmLanguage
         // fails at PlayOneShot before it changes the language.
         sourceButton = GetComponent<AudioSource>();

@@ -36,10 +36,12 @@ public class adMob : MonoBehaviour
 
     /// <summary>
     /// RewardBasedVideoAd.Instance lives for the whole run, so the handlers go with this component
-    /// when its scene is dropped; a later visit would otherwise pay each reward once more.
+    /// when its scene is dropped; a later visit would otherwise pay each reward once more. The
+    /// banner goes too, since the next visit's Start makes a new one.
     /// </summary>
     void OnDestroy()
     {
+        bannerView.Destroy();
         rewardBasedVideoAd.OnAdClosed -= HandleOnAdClosed;
         rewardBasedVideoAd.OnAdFailedToLoad -= HandleOnAdFailedToLoad;
         rewardBasedVideoAd.OnAdLeavingApplication -= HandleOnAdLeavingApplication;

@@ -377,13 +377,13 @@ public class gabarito : MonoBehaviour {
                     Button1Letra = "I";
                     Button2Letra = "O";
                     Button3Letra = "E";
-                    Button4Letra = "L";
+                    Button4Letra = "F";
                     Button5Letra = "S";
                     Button6Letra = "A";
                     Button7Letra = "T";
                     Button8Letra = "H";
                     Button9Letra = "N";
-                    Button10Letra = "P";
+                    Button10Letra = "V";
 
 
                     textoLevelAtual.text = "LEVEL 07";
@@ -2888,13 +2888,13 @@ public class gabarito : MonoBehaviour {
                     Button1Letra = "I";
                     Button2Letra = "O";
                     Button3Letra = "E";
-                    Button4Letra = "L";
+                    Button4Letra = "F";
                     Button5Letra = "S";
                     Button6Letra = "A";
                     Button7Letra = "T";
                     Button8Letra = "H";
                     Button9Letra = "N";
-                    Button10Letra = "P";
+                    Button10Letra = "V";
 
 
                     textoLevelAtual.text = "LEVEL 07";

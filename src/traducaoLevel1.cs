@@ -415,7 +415,7 @@ public class traducaoLevel1 : MonoBehaviour
             panelGotCoins.text = "Glückwunsch! \n Wenn Sie die AD gesehen haben, haben Sie 30 Goldmünzen bekommen!";
 
             panelLimiteLetter.text = "Limit der Buchstaben erreicht!";
-            panelLimiteTips.text = "Limit der Buchstaben erreicht!";
+            panelLimiteTips.text = "Limit der Tipps erreicht!";
             levelText.text = "NIVEAU 01";
 
             OptionsPanelTitle.text = "Optionen";
@@ -458,7 +458,7 @@ public class traducaoLevel1 : MonoBehaviour
             panelGotCoins.text = "Gratulacje! \n Jeśli obejrzałeś AD, dostałeś 30 złotych monet!";
 
             panelLimiteLetter.text = "Limit osiągniętych listów!";
-            panelLimiteTips.text = "Limit osiągniętych listów!";
+            panelLimiteTips.text = "Limit osiągniętych wskazówek!";
             levelText.text = "POZIOM 01";
 
             OptionsPanelTitle.text = "Opcje";

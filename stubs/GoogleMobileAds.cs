@@ -51,6 +51,11 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("banner ad shown at " + position + ": " + adUnitId);
         }
+
+        public void Destroy()
+        {
+            Console.WriteLine("banner ad destroyed: " + adUnitId);
+        }
     }
 
     public class InterstitialAd

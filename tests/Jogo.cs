@@ -55,7 +55,7 @@ public abstract class Jogo : IDisposable
     /// </summary>
     protected static void NovoJogo(int linguagem)
     {
-        for (int clique = 0; clique < linguagem; clique++)
+        while (GameModeControlllerNEW.linguagemINT != linguagem)
         {
             Comando("click ButLinguagens.clicouEmLanguage");
         }

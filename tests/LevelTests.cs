@@ -48,6 +48,9 @@ public class LevelTests : Jogo
                 Assert.True(board.textoLevelAtual.text.EndsWith(level.ToString("00")), nivel);
                 Assert.NotEqual("", board.textoQuestaoAtual.text);
                 Assert.Equal(gabarito.numeroDeCharsResposta, resposta.Length);
+                string[] teclado = { gabarito.Button1Letra, gabarito.Button2Letra, gabarito.Button3Letra, gabarito.Button4Letra, gabarito.Button5Letra,
+                    gabarito.Button6Letra, gabarito.Button7Letra, gabarito.Button8Letra, gabarito.Button9Letra, gabarito.Button10Letra };
+                Assert.All(resposta, letra => Assert.Contains(letra, teclado));
             }
         }
 

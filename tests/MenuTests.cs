@@ -29,6 +29,10 @@ public class MenuTests : Jogo
             Assert.Equal(semJogos, menu.msgNoSavedGames.text);
             Assert.Equal(new[] { bandeiras[linguagem] }, bandeiras.Where(bandeira => bandeira.activeSelf));
         }
+
+        NovoJogo(1);
+        Comando("click but_Options.clicouNoButton", "click panelOptions.clicouEmMainMenu", "wait 0.3");
+        Assert.Equal("NOVO JOGO", Componente<ButLinguagens>().textoPlay.text);
     }
 
     [Fact]
