@@ -206,7 +206,6 @@ public class adMob : MonoBehaviour
                 panelGotCoins.gameObject.SetActive(true);
                 liberarCOntadorAtualizaReward = false;
                 ContadorRewardUpdate = 0;
-                liberarCOntadorAtualizaReward = false;
             }
 
         }
